@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Diagnostics;
+using System.Windows.Forms;
+namespace DW_Toolbox_Updater
+{
+	public partial class MainForm : Form
+	{
+		public MainForm()
+		{
+			//
+			// The InitializeComponent() call is required for Windows Forms designer support.
+			//
+			InitializeComponent();
+		}
+		
+		void Button1Click(object sender, EventArgs e)
+		{
+			try{
+				var idownver = "1.0.0";
+				var verCurr = new Version(FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "/DalteRen Toolbox.exe").ProductVersion);
+				var verNew = new Version(idownver);
+				var x = verCurr.CompareTo(verNew);
+				{
+
+					MessageBox.Show(x.ToString());
+					if(x >= 0){
+						MessageBox.Show("Latest version already installed!", "Already running latest version", MessageBoxButtons.OK, MessageBoxIcon.Information);
+					}
+					else if (x < 0){
+						Updateinstall();
+					}
+				}
+			}
+			catch(FileNotFoundException){
+				MessageBox.Show("Current installation not found, please reinstall from website", "Error no installation found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		void Lbl_copyrightClick(object sender, EventArgs e)
+		{
+			Process.Start("http://dalteren.example");
+		}
+		void Updateinstall(){
+			MessageBox.Show("Update installed!", "Installed!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+		}
+	}
+}
