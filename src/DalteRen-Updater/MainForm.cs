@@ -41,6 +41,8 @@ namespace DW_Toolbox_Updater
 			Process.Start("http://dalteren.example");
 		}
 		void Updateinstall(){
+			foreach(var file in Directory.GetFiles(Environment.CurrentDirectory + "/update"))
+				File.Copy(file, Environment.CurrentDirectory + "/" + Path.GetFileName(file), true);
 			MessageBox.Show("Update installed!", "Installed!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 	}

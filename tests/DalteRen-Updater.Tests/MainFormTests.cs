@@ -1,10 +1,12 @@
 using System;
+using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.CSharp;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -47,6 +49,13 @@ namespace DW_Toolbox_Updater.Tests
 			return CloseNewWindows(((Button)form.Controls["btn_update"]).PerformClick);
 		}
 		
+		static void MakeToolbox(string path, string version)
+		{
+			var options = new CompilerParameters { GenerateExecutable = true, OutputAssembly = path };
+			var result = new CSharpCodeProvider().CompileAssemblyFromSource(options, "[assembly: System.Reflection.AssemblyVersion(\"" + version + "\")] class P { static void Main() {} }");
+			Assert.Empty(result.Errors);
+		}
+		
 		[Fact]
 		public void MainOpensTheUpdaterWindow()
 		{
@@ -60,6 +69,20 @@ namespace DW_Toolbox_Updater.Tests
 			using (var form = new MainForm()) {
 				form.Show();
 				Assert.Equal(new[] { "Error no installation found" }, ClickUpdate(form));
+			}
+		}
+		
+		[Fact]
+		public void InstallUpdateCopiesNewVersionOverOlderOne()
+		{
+			MakeToolbox("DalteRen Toolbox.exe", "0.9.0");
+			Directory.CreateDirectory("update");
+			MakeToolbox("update/DalteRen Toolbox.exe", "1.0.0");
+			using (var form = new MainForm()) {
+				form.Show();
+				Assert.Equal(new[] { "", "Installed!" }, ClickUpdate(form));
+				Assert.Equal("1.0.0.0", FileVersionInfo.GetVersionInfo("DalteRen Toolbox.exe").ProductVersion);
+				Assert.Equal(new[] { "", "Already running latest version" }, ClickUpdate(form));
 			}
 		}
 		
