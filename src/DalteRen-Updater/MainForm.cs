@@ -41,8 +41,14 @@ namespace DW_Toolbox_Updater
 			Process.Start("http://dalteren.example");
 		}
 		void Updateinstall(){
-			foreach(var file in Directory.GetFiles(Environment.CurrentDirectory + "/update"))
-				File.Copy(file, Environment.CurrentDirectory + "/" + Path.GetFileName(file), true);
+			try{
+				foreach(var file in Directory.GetFiles(Environment.CurrentDirectory + "/update"))
+					File.Copy(file, Environment.CurrentDirectory + "/" + Path.GetFileName(file), true);
+			}
+			catch(Exception ex) when (ex is IOException || ex is UnauthorizedAccessException){
+				MessageBox.Show("Update could not be installed: " + ex.Message, "Error installing update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			MessageBox.Show("Update installed!", "Installed!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 	}

@@ -39,8 +39,11 @@ namespace DW_Toolbox_Updater.Tests
 				}
 			};
 			timer.Start();
-			action();
-			timer.Stop();
+			try {
+				action();
+			} finally {
+				timer.Stop();
+			}
 			return captions;
 		}
 		
@@ -76,10 +79,11 @@ namespace DW_Toolbox_Updater.Tests
 		public void InstallUpdateCopiesNewVersionOverOlderOne()
 		{
 			MakeToolbox("DalteRen Toolbox.exe", "0.9.0");
-			Directory.CreateDirectory("update");
-			MakeToolbox("update/DalteRen Toolbox.exe", "1.0.0");
 			using (var form = new MainForm()) {
 				form.Show();
+				Assert.Equal(new[] { "", "Error installing update" }, ClickUpdate(form));
+				Directory.CreateDirectory("update");
+				MakeToolbox("update/DalteRen Toolbox.exe", "1.0.0");
 				Assert.Equal(new[] { "", "Installed!" }, ClickUpdate(form));
 				Assert.Equal("1.0.0.0", FileVersionInfo.GetVersionInfo("DalteRen Toolbox.exe").ProductVersion);
 				Assert.Equal(new[] { "", "Already running latest version" }, ClickUpdate(form));
