@@ -46,7 +46,7 @@ namespace DW_Toolbox_Updater
 			this.btn_update.TabIndex = 0;
 			this.btn_update.Text = "Install Update!";
 			this.btn_update.UseVisualStyleBackColor = true;
-			this.btn_update.Click += new System.EventHandler(this.Button1Click);
+			this.btn_update.Click += new System.EventHandler(this.Btn_updateClick);
 			// 
 			// Lbl_title
 			// 

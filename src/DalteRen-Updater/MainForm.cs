@@ -14,7 +14,7 @@ namespace DW_Toolbox_Updater
 			InitializeComponent();
 		}
 		
-		void Button1Click(object sender, EventArgs e)
+		void Btn_updateClick(object sender, EventArgs e)
 		{
 			try{
 				var idownver = "1.0.0";
