@@ -17,9 +17,8 @@ namespace DW_Toolbox_Updater
 		void Btn_updateClick(object sender, EventArgs e)
 		{
 			try{
-				var idownver = "1.0.0";
 				var verCurr = new Version(FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "/DalteRen Toolbox.exe").ProductVersion);
-				var verNew = new Version(idownver);
+				var verNew = new Version("1.0.0");
 				var x = verCurr.CompareTo(verNew);
 				{
 
