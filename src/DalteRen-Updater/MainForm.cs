@@ -19,14 +19,14 @@ namespace DW_Toolbox_Updater
 			try{
 				var verCurr = new Version(FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "/DalteRen Toolbox.exe").ProductVersion);
 				var verNew = new Version("1.0.0");
-				var x = verCurr.CompareTo(verNew);
+				var comparison = verCurr.CompareTo(verNew);
 				{
 
-					MessageBox.Show(x.ToString());
-					if(x >= 0){
+					MessageBox.Show(comparison.ToString());
+					if(comparison >= 0){
 						MessageBox.Show("Latest version already installed!", "Already running latest version", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
-					else if (x < 0){
+					else if (comparison < 0){
 						Updateinstall();
 					}
 				}
